@@ -1,4 +1,3 @@
-using MamClient2;
 using Xunit;
 
 namespace MamClient2.Tests
